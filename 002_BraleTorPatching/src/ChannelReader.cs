@@ -10,7 +10,7 @@ public static class ChannelReader
     /// <summary>Ceiling for one catalog.</summary>
     public const long MostManifest = 32L << 20;
 
-    public static async Task<Channel> ReadAsync(HttpChunkSource host, IReadOnlyCollection<string> keys, CancellationToken stop)
+    public static async Task<Channel> ReadAsync(HttpChunkSource host, IReadOnlyCollection<string> keys, CancellationToken stop = default)
     {
         var file = await host.GetAsync("channel.json", MostChannel, stop, exact: false);
         return Open(file, keys);
@@ -46,7 +46,7 @@ public static class ChannelReader
     }
 
     /// <summary>Fetch the named manifest and test the claimed length and hash before letting JSON touch it.</summary>
-    public static async Task<Manifest> ManifestAsync(HttpChunkSource host, ManifestRef at, CancellationToken stop)
+    public static async Task<Manifest> ManifestAsync(HttpChunkSource host, ManifestRef at, CancellationToken stop = default)
     {
         // The size is bounded and the hash is well formed before any request, so a bad reference
         // costs no download.

@@ -18,3 +18,37 @@ public sealed record FileEntry(
     string Sha256,
     bool Executable,
     IReadOnlyList<ChunkRef> Chunks);
+
+/// <summary>Eén versie van een product voor één platform: wat er in de spelmap hoort te staan.</summary>
+/// <param name="Format">Het formaat; alleen 1 bestaat</param>
+/// <param name="Executable">Het programma dat gestart wordt, een van de <paramref name="Files"/></param>
+public sealed record Manifest(
+    int Format,
+    string Product,
+    string Version,
+    string Platform,
+    string Executable,
+    IReadOnlyList<FileEntry> Files);
+
+/// <summary>Waar een manifest op de host staat, en wat het moet zijn.</summary>
+/// <param name="Path">relatief aan de host</param>
+/// <param name="Sha256">SHA-256 van de bytes van het manifest</param>
+/// <param name="Size">grootte in bytes</param>
+public sealed record ManifestRef(string Path, string Sha256, long Size);
+
+/// <summary>Wat de host van één product aanbiedt: de versie en per platform het manifest.</summary>
+public sealed record ChannelEntry(string Version, IReadOnlyDictionary<string, ManifestRef> Platforms);
+
+/// <summary>Een bericht dat de launcher bij de updates laat zien.</summary>
+public sealed record NewsItem(string Date, string Title, string Body);
+
+/// <summary>De voorpagina van de host: het spel, de launcher en het nieuws, en wanneer dat gemaakt is.</summary>
+public sealed record Channel(
+    int Format,
+    DateTimeOffset Made,
+    ChannelEntry Game,
+    ChannelEntry Launcher,
+    IReadOnlyList<NewsItem> News);
+
+/// <summary>channel.json: het <see cref="Channel"/> als base64 van de ondertekende bytes, en de handtekening.</summary>
+public sealed record SignedChannel(string Channel, string Signature);
