@@ -1,8 +1,8 @@
 // Part of the Godot stand-in (stubs/godot): the engine's singletons the launcher calls.
 //
 // The one rule for an exported build: OS.HasFeature("template") is true when the environment holds
-// GODOT_EXPORTED=1. The executable is this process's own; res:// is the folder of the program's
-// assemblies, where the launcher's project.godot is copied; user:// is
+// GODOT_EXPORTED=1. The executable is this process's own; the project's settings are read from the
+// project.godot copied beside the program's assemblies; user:// is
 // $XDG_DATA_HOME/godot/app_userdata/<application/config/name> ($XDG_DATA_HOME defaults to ~/.local/share).
 // There is no window: window calls print what they did.
 using System.Collections.Concurrent;
@@ -13,10 +13,8 @@ namespace Godot;
 public enum Error
 {
     Ok = 0,
-    Failed = 1,
     Unavailable = 2,
     FileNotFound = 7,
-    FileCantOpen = 12,
     FileCantWrite = 15,
     ParseError = 43,
 }
@@ -98,8 +96,6 @@ public static class DisplayServer
     {
         Windowed = 0,
         Minimized = 1,
-        Maximized = 2,
-        Fullscreen = 3,
     }
 
     public static void WindowSetMode(WindowMode mode) => GD.Print("[DisplayServer] window " + mode);
@@ -124,8 +120,6 @@ public static class ProjectSettings
 
     public static string GlobalizePath(string path)
     {
-        if (path.StartsWith("res://", StringComparison.Ordinal))
-            return Path.Combine(AppContext.BaseDirectory, path["res://".Length..]);
         if (!path.StartsWith("user://", StringComparison.Ordinal)) return path;
         var data = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         if (string.IsNullOrEmpty(data))

@@ -32,13 +32,9 @@ public readonly struct Variant : IEquatable<Variant>
     public static implicit operator Variant(long value) => new(value);
     public static implicit operator Variant(float value) => new(value);
     public static implicit operator Variant(double value) => new(value);
-    public static implicit operator Variant(StringName value) => new(value.ToString());
     public static implicit operator Variant(Collections.Dictionary value) => new(value);
     public static implicit operator Variant(Collections.Array value) => new(value);
     public static explicit operator string(Variant value) => value.AsString();
-
-    /// <summary>A plain value read from Godot's text formats.</summary>
-    public static Variant From(object? value) => new(value);
 
     public bool Equals(Variant other) => Equals(_value, other._value);
     public override bool Equals(object? obj) => obj is Variant other && Equals(other);

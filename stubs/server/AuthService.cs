@@ -24,7 +24,10 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
     }
 
     private sealed record Session(string Id, string Token, Account Account, string Device, string Address,
-        DateTime Created, bool Remembered);
+        DateTime Created, bool Remembered)
+    {
+        public DateTime LastSeen { get; set; } = Created;
+    }
 
     private readonly object _gate = new();
     private readonly Dictionary<string, Account> _accounts = new(StringComparer.OrdinalIgnoreCase);
@@ -32,7 +35,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
     private readonly ConcurrentDictionary<string, (byte[] Seed, DateTime Until)> _puzzles = new();
     private readonly ConcurrentDictionary<string, (Account Account, bool Remember, string Device)> _challenges = new();
 
-    private static string Random(int bytes) => Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(bytes));
+    private static string NewId(int bytes) => Convert.ToHexStringLower(RandomNumberGenerator.GetBytes(bytes));
 
     private static byte[] Hash(string secret, string salt) =>
         Rfc2898DeriveBytes.Pbkdf2(secret, System.Text.Encoding.UTF8.GetBytes(salt), 10_000, HashAlgorithmName.SHA256, 32);
@@ -55,17 +58,18 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
     {
         var header = context.RequestHeaders.GetValue("authorization") ?? "";
         lock (_gate)
-            if (header.StartsWith("Bearer ", StringComparison.Ordinal)
-                && _sessions.TryGetValue(header[7..], out var session)
-                && _accounts.ContainsKey(session.Account.Name))
+            if (header.StartsWith("Bearer ", StringComparison.Ordinal) && _sessions.TryGetValue(header[7..], out var session))
+            {
+                session.LastSeen = DateTime.UtcNow;
                 return session;
+            }
         throw new RpcException(new Status(StatusCode.Unauthenticated, "This sign-in has ended — sign in again."));
     }
 
     private AccountSessionResponse Open(Account account, bool remember, string device, ServerCallContext context,
         string recoveryKey = "")
     {
-        var session = new Session(Random(8), Random(32), account, device, context.Peer, DateTime.UtcNow, remember);
+        var session = new Session(NewId(8), NewId(32), account, device, context.Peer, DateTime.UtcNow, remember);
         lock (_gate) _sessions[session.Token] = session;
         return new AccountSessionResponse
         {
@@ -79,7 +83,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
 
     private static string NewRecoveryKey(Account account)
     {
-        var key = Random(16);
+        var key = NewId(16);
         account.RecoveryHash = Convert.ToBase64String(Hash(key, account.Id));
         return key;
     }
@@ -108,7 +112,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
 
     public override Task<SignUpWorkResponse> GetSignUpWork(SignUpWorkRequest request, ServerCallContext context)
     {
-        var challenge = Random(16);
+        var challenge = NewId(16);
         var seed = RandomNumberGenerator.GetBytes(WorkPuzzle.SeedBytes);
         _puzzles[challenge] = (seed, DateTime.UtcNow.AddMinutes(5));
         return Task.FromResult(new SignUpWorkResponse
@@ -132,7 +136,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
         var name = request.Username.Trim();
         if (name.Length == 0) return Task.FromResult(Refused("Choose a name."));
         if (PasswordPolicy.Refusal(request.Password, name) is { } refusal) return Task.FromResult(Refused(refusal));
-        var id = Random(8);
+        var id = NewId(8);
         var account = new Account
         {
             Id = id, Name = name, PasswordHash = Hash(request.Password, id), RecoveryHash = "", Terms = settings.TermsVersion,
@@ -151,7 +155,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
             return Task.FromResult(Refused("That name and password do not sign in."));
         if (account.Secret.Length == 0)
             return Task.FromResult(Open(account, request.Remember, request.Device?.Label ?? "", context));
-        var challenge = Random(16);
+        var challenge = NewId(16);
         _challenges[challenge] = (account, request.Remember, request.Device?.Label ?? "");
         return Task.FromResult(new AccountSessionResponse { TwoFactorRequired = true, Challenge = challenge, Username = account.Name });
     }
@@ -169,8 +173,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
     public override Task<AccountSessionResponse> ResumeSession(ResumeSessionRequest request, ServerCallContext context)
     {
         lock (_gate)
-            if (_sessions.TryGetValue(request.SessionToken, out var session) && session.Remembered
-                && _accounts.ContainsKey(session.Account.Name))
+            if (_sessions.TryGetValue(request.SessionToken, out var session) && session.Remembered)
                 return Task.FromResult(new AccountSessionResponse
                 {
                     Success = true, SessionToken = session.Token, AccountId = session.Account.Id,
@@ -237,7 +240,7 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
             view.Sessions.AddRange(_sessions.Values.Where(s => s.Account == account).Select(s => new SessionProto
             {
                 Id = s.Id, Device = s.Device, Address = s.Address, CreatedAt = s.Created.ToString("O"),
-                LastSeenAt = s.Created.ToString("O"), Current = s == current, Remembered = s.Remembered,
+                LastSeenAt = s.LastSeen.ToString("O"), Current = s == current, Remembered = s.Remembered,
             }));
         return Task.FromResult(view);
     }
@@ -342,6 +345,6 @@ public sealed class AuthService(ServerSettings settings) : AuthGrpc.AuthGrpcBase
         var account = Current(context).Account;
         if (account.Terms != settings.TermsVersion)
             return Task.FromResult(new LaunchTicketResponse { Error = "Accept the new Terms to play.", TermsNeeded = settings.TermsVersion });
-        return Task.FromResult(new LaunchTicketResponse { Success = true, Ticket = Random(24), ExpiresInSeconds = 60 });
+        return Task.FromResult(new LaunchTicketResponse { Success = true, Ticket = NewId(24), ExpiresInSeconds = 60 });
     }
 }

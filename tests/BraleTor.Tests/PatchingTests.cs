@@ -48,6 +48,39 @@ public class PatchingTests
         Assert.False(File.GetUnixFileMode(Path.Combine(dir, "data/world.bin")).HasFlag(UnixFileMode.UserExecute));
         Assert.Equal("1.0", Installer.Installed(dir)!.Version);
         Assert.False(Installer.Dirty(dir));
+        Assert.Equal(Key.publicKey, Signing.PublicOf(Key.privateKey));
+    }
+
+    [Fact]
+    public async Task ResumedPartFileIsNotFetchedAgain()
+    {
+        var host = Releases.Folder();
+        var world = Releases.Noise(900_000, 12);
+        Releases.Publish(host, Key.privateKey, Releases.Game(("run.sh", "run"u8.ToArray()), ("world.bin", world)), "1.0", "run.sh");
+        await using var server = await Releases.Server(host);
+        var dir = Releases.Folder();
+        File.WriteAllBytes(Path.Combine(dir, "world.bin.part"), world);
+
+        var (_, _, fetched) = await InstallAsync(server.PatchUrl, dir);
+
+        Assert.Equal(3, fetched);
+        Assert.Equal(world, File.ReadAllBytes(Path.Combine(dir, "world.bin")));
+        Assert.False(File.Exists(Path.Combine(dir, "world.bin.part")));
+    }
+
+    [Fact]
+    public void UnpackTakesOnlyTheChunkItNames()
+    {
+        var raw = new byte[5000];
+        var chunk = new ChunkRef(Manifests.Hex(System.Security.Cryptography.SHA256.HashData(raw)), raw.Length, 0);
+        var packed = PatchBuilder.Pack(raw);
+        chunk = chunk with { Packed = packed.Length };
+
+        Assert.Equal(raw, Installer.Unpack(packed, chunk));
+        Assert.Null(Installer.Unpack(packed[..^1], chunk));
+        Assert.Null(Installer.Unpack(packed, chunk with { Sha256 = new string('0', 64) }));
+        packed[^1] ^= 1;
+        Assert.Null(Installer.Unpack(packed, chunk));
     }
 
     [Fact]
