@@ -163,8 +163,8 @@ public class SceneTree : SynchronizationContext
             foreach (var node in Root.All().ToList()) node._Process(now - last);
             last = now;
             // Until the next frame, deferred calls and awaits run as they come.
-            while (!_quit && clock.Elapsed.TotalSeconds - now < Frame
-                && _queue.TryTake(out var action, TimeSpan.FromSeconds(Math.Max(0, now + Frame - clock.Elapsed.TotalSeconds))))
+            var next = now + Frame;
+            while (!_quit && _queue.TryTake(out var action, TimeSpan.FromSeconds(Math.Max(0, next - clock.Elapsed.TotalSeconds))))
                 action();
         }
         Root.Exit();
