@@ -43,7 +43,12 @@ public sealed class HttpChunkSource : IChunkSource, IDisposable
     public string BaseUrl => _base.ToString();
 
     /// <param name="chunk">The chunk in a manifest, carrying both the id and the packed length the response must declare.</param>
-    public Task<byte[]> FetchAsync(ChunkRef chunk, CancellationToken stop) => GetAsync(Manifests.ChunkPath(chunk.Sha256), chunk.Packed, stop);
+    /// <returns>Null when this host does not have the chunk.</returns>
+    public async Task<byte[]?> FetchAsync(ChunkRef chunk, CancellationToken stop)
+    {
+        try { return await GetAsync(Manifests.ChunkPath(chunk.Sha256), chunk.Packed, stop).ConfigureAwait(false); }
+        catch (FileNotFoundException) { return null; }
+    }
 
     /// <summary>
     ///     A whole file, or a prefix of one: chunks and manifests both arrive this
@@ -66,7 +71,7 @@ public sealed class HttpChunkSource : IChunkSource, IDisposable
         // A missing file gets its own message that names the path, ahead of the generic status
         // error.
         if (response.StatusCode == HttpStatusCode.NotFound)
-            throw new IOException($"the patch host does not have {path}");
+            throw new FileNotFoundException($"the patch host does not have {path}");
         response.EnsureSuccessStatusCode();
 
         // Refuse before buffering if the server advertises something else.

@@ -344,7 +344,8 @@ public static class Installer
             if (attempt > 0) await Task.Delay(TimeSpan.FromSeconds(attempt * 2), stop);
             try
             {
-                var stored = await source.FetchAsync(chunk, stop);
+                var stored = await source.FetchAsync(chunk, stop)
+                             ?? throw new IOException("the patch host does not have " + Manifests.ChunkPath(chunk.Sha256));
                 var raw = Unpack(stored, chunk);
                 if (raw is not null) return raw;
                 // A chunk that has the wrong size, fails to unpack or fails its hash is retried

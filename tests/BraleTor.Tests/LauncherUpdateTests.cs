@@ -206,6 +206,36 @@ public class LauncherUpdateTests : IAsyncLifetime
         Assert.False(Directory.Exists(next));
     }
 
+    [Fact]
+    public void MoveThatCannotClearTheOldFolderLeavesTheLauncherInPlace()
+    {
+        var current = Path.Combine(Launcher.Root, Install.LauncherFolder);
+        var next = Path.Combine(Launcher.Root, Install.NextFolder);
+        var stale = Path.Combine(Launcher.Root, Install.OldFolder, "stale.txt");
+        CopyBuild(current);
+        CopyBuild(next);
+        Directory.CreateDirectory(Path.GetDirectoryName(stale)!);
+        File.WriteAllText(stale, "stale");
+        static void Immutable(string sign, string path) => Process.Start("chattr", [sign, path])!.WaitForExit();
+
+        // An immutable file keeps even root from deleting the old folder.
+        Immutable("+i", stale);
+        try
+        {
+            using var gone = Process.Start("true")!;
+            gone.WaitForExit();
+            using var mover = Programs.StartLauncher(["--headless", "--", $"--finish-update={gone.Id}", "--closed"],
+                Path.Combine(next, "BraleTorLauncher"));
+            Assert.True(mover.WaitForExit(30_000));
+        }
+        finally
+        {
+            Immutable("-i", stale);
+        }
+        Assert.True(File.Exists(Path.Combine(current, "BraleTorLauncher")));
+        Assert.True(File.Exists(stale));
+    }
+
     private static void CopyBuild(string to)
     {
         foreach (var file in Directory.GetFiles(Programs.LauncherBuild, "*", SearchOption.AllDirectories))

@@ -136,6 +136,7 @@ public class PatchingTests
         Assert.Contains("not signed by the game's makers", unsigned.Message);
         var wrong = await Assert.ThrowsAsync<InvalidDataException>(() => ChannelReader.ManifestAsync(source, at with { Sha256 = new string('0', 64) }));
         Assert.Contains("came wrong", wrong.Message);
+        Assert.Null(await source.FetchAsync(new ChunkRef(new string('0', 64), 1, 1), CancellationToken.None));
         Assert.Throws<InvalidDataException>(() => ChannelReader.Open("{\"channel\":\"!!\"}"u8.ToArray(), [Key.publicKey]));
         Assert.Throws<ArgumentException>(() => new HttpChunkSource("http://patches.invalid/", "tests"));
     }

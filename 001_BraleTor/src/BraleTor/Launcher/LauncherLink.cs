@@ -1020,6 +1020,7 @@ public partial class LauncherLink : Node
         // the move fails while the old one still holds a file open, and says which.
         for (var i = 0; i < 300 && OS.IsProcessRunning(oldPid); i++) await Task.Delay(200);
 
+        var moved = false;
         try
         {
             if (Directory.Exists(previous)) Directory.Delete(previous, true);
@@ -1027,7 +1028,7 @@ public partial class LauncherLink : Node
             {
                 // The move is retried 20 times at 500 ms, about ten seconds in all. After that the
                 // IOException reaches the restore below.
-                try { Directory.Move(target, previous); break; }
+                try { Directory.Move(target, previous); moved = true; break; }
                 catch (IOException) when (i < 20) { await Task.Delay(500); }
             }
             CopyTree(own!, target);
@@ -1037,12 +1038,19 @@ public partial class LauncherLink : Node
         {
             GD.PushError("[LauncherLink] the new launcher could not be put in place: " + e.Message);
             // Whatever could be put back is put back; a launcher that opens beats none.
-            if (Directory.Exists(previous))
+            if (moved)
             {
-                if (Directory.Exists(target)) Directory.Delete(target, true);
                 // The restore runs only if the old folder was moved aside. A failure before that
                 // leaves the target untouched.
-                Directory.Move(previous, target);
+                try
+                {
+                    if (Directory.Exists(target)) Directory.Delete(target, true);
+                    Directory.Move(previous, target);
+                }
+                catch (Exception again)
+                {
+                    GD.PushError("[LauncherLink] the old launcher could not be put back: " + again.Message);
+                }
             }
         }
 
