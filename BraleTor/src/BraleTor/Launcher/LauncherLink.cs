@@ -339,22 +339,21 @@ public partial class LauncherLink : Node
         // The answer is awaited here whether the screen started it long ago or just now. _work is
         // cleared afterwards so the next sign-up asks for a fresh puzzle and never reuses a spent
         // answer.
-        var (work, gotAt) = await _work!;
+        var (work, expiresAt) = await _work!;
         _work = null;
-        // gotAt is the expiry, not the time the puzzle arrived. An answer is sent only with more
-        // than 30 seconds left. For example, an expiry at 12:05:00 is used up to 12:04:30 and
-        // replaced after that.
-        if (DateTime.UtcNow < gotAt.AddSeconds(-30)) return work;
+        // An answer is sent only with more than 30 seconds left before its expiry. For example, an
+        // expiry at 12:05:00 is used up to 12:04:30 and replaced after that.
+        if (DateTime.UtcNow < expiresAt.AddSeconds(-30)) return work;
 
         BeginSignUpWork();
         // The second answer is sent without an expiry check, because it has only just been solved.
-        var (fresh, again) = await _work!;
+        var (fresh, _) = await _work!;
         _work = null;
         return fresh;
     }
 
     /// <summary>Asks the server for a puzzle and works it, at this server's own difficulty.</summary>
-    private async Task<(WorkDone Done, DateTime GotAt)> SolveAsync(CancellationToken stop)
+    private async Task<(WorkDone Done, DateTime ExpiresAt)> SolveAsync(CancellationToken stop)
     {
         var asked = await _auth.GetSignUpWorkAsync(new SignUpWorkRequest(), cancellationToken: stop);
         if (!asked.Success) throw new WorkRefused(asked.Error);
@@ -755,7 +754,7 @@ public partial class LauncherLink : Node
         if (_busy || GameRunning) return;
         // The patch host comes from the server's own word; a server that names none
         // gives no game, and says so.
-        var host = ServerInfo.TryGetValue("patch_url", out var hu) ? (string)hu : "";
+        var host = ServerInfo.TryGetValue("patch_url", out var url) ? (string)url : "";
         if (host.Length == 0) { State("no_host", Line("This server gives no game to download.")); return; }
 
         _busy = true;
@@ -884,7 +883,7 @@ public partial class LauncherLink : Node
         // held back. Only the stopwatch is shared, and it is not locked across threads.
         if (p.Stage != "done" && _told.ElapsedMilliseconds < 120) return;
         _told.Restart();
-        CallDeferred(MethodName.TellProgress, p.Stage, (long)p.Done, p.Total, p.BytesPerSecond, p.File);
+        CallDeferred(MethodName.TellProgress, p.Stage, p.Done, p.Total, p.BytesPerSecond, p.File);
     }
 
     private void TellProgress(string stage, long done, long total, long speed, string file)
@@ -1013,8 +1012,8 @@ public partial class LauncherLink : Node
         // The new launcher runs from NextDir, so its parent is the installation, and "Launcher"
         // beside it is the folder it replaces.
         var installation = Path.GetDirectoryName(own)!;
-        var target = Path.Combine(installation, "Launcher");
-        var previous = Path.Combine(installation, "Launcher.old");
+        var target = Path.Combine(installation, Install.LauncherFolder);
+        var previous = Path.Combine(installation, Install.OldFolder);
 
         // A minute is more than any launcher takes to close; past that, go on anyway —
         // the move fails while the old one still holds a file open, and says which.
