@@ -84,28 +84,28 @@ public static class Installer
                 long at = 0;
                 foreach (var c in f.Chunks)
                 {
-                    if (!local.TryGetValue(c.Sha256, out var at2))
-                        local[c.Sha256] = at2 = [];
-                    at2.Add((p, at));
+                    if (!local.TryGetValue(c.Sha256, out var places))
+                        local[c.Sha256] = places = [];
+                    places.Add((p, at));
                     at += c.Size;
                 }
             }
 
         // Paths are compared as plain strings, so the same folder written differently counts as a
         // separate source, and the bookkeeping shortcut below is not used.
-        var bronIsBestemming = sourceDir == targetDir;
+        var inPlace = sourceDir == targetDir;
 
         // Staat de install al op de bestemming, dan zegt de boekhouding welke bestanden
         // nog kloppen zonder ze te hashen.
-        var bronPadVanPad = bronIsBestemming && installed is not null
+        var installedHashes = inPlace && installed is not null
             ? installed.Files.ToDictionary(f => f.Path, f => f.Sha256, StringComparer.Ordinal)
             : new Dictionary<string, string>();
 
         var files = new List<FilePlan>();
-        long verify_bytes = 0;
+        long verifiedBytes = 0;
         // Progress for hashing is measured against all target files only when hashing happens in
         // place. Otherwise the total stays 0.
-        long verify_total = (check && bronIsBestemming) ? target.Files.Sum(static f => f.Size) : 0;
+        long verifyTotal = (check && inPlace) ? target.Files.Sum(static f => f.Size) : 0;
         foreach (var f in target.Files)
         {
             var final = Path.Combine(targetDir, f.Path);
@@ -116,11 +116,11 @@ public static class Installer
             if (!kept) current = false;
             else if (check)
             {
-								progress?.Invoke(new("checking", verify_bytes, verify_total, 0, f.Path));
+                progress?.Invoke(new("checking", verifiedBytes, verifyTotal, 0, f.Path));
                 current = HashOf(final) == f.Sha256;
-                verify_bytes += f.Size;
+                verifiedBytes += f.Size;
             }
-            else current = bronPadVanPad.TryGetValue(f.Path, out var staat) && staat == f.Sha256;
+            else current = installedHashes.TryGetValue(f.Path, out var installedHash) && installedHash == f.Sha256;
             if (current) continue;
 
             var missingChunks = new List<IReadOnlyList<(string Path, long Offset)>>(f.Chunks.Count);
@@ -141,7 +141,7 @@ public static class Installer
 
         // Files are removed only when installing in place over a known install. These are the old
         // paths that the new manifest no longer lists.
-        var remove = (bronIsBestemming && installed is not null)
+        var remove = (inPlace && installed is not null)
             ? installed.Files.Select(static f => f.Path)
                 .Where(p => target.Files.All(t => t.Path != p))
                 .ToList()
