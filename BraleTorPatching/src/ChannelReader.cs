@@ -41,7 +41,7 @@ public static class ChannelReader
         var channel = Manifests.Read<Channel>(body);
         // Only format 1 is understood; any other value is refused rather than half read.
         if (channel.Format != 1)
-            throw new InvalidDataException($"The update is of format {channel.Format}; this launcher reads {1} — install the launcher again.");
+            throw new InvalidDataException($"The update is of format {channel.Format}; this launcher reads 1 — install the launcher again.");
         return channel;
     }
 

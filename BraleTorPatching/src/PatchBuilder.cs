@@ -43,7 +43,7 @@ public static class PatchBuilder
             // A holding area this very program makes next to the files — left by an interrupted build or
             // download. Packing it into the version would make the finished files answer for an
             // unfinished one.
-            .Where(p => !p.StartsWith(".install", StringComparison.Ordinal))
+            .Where(p => !p.StartsWith(Installer.StateDir, StringComparison.Ordinal))
             .OrderBy(p => p, StringComparer.Ordinal).ToList();
 
         var files = new List<FileEntry>();
@@ -104,9 +104,9 @@ public static class PatchBuilder
                 // cut is in. A zero return means the file shrank after it was chunked.
                 while (got < length)
                 {
-                    int was = RandomAccess.Read(handle, raw.AsSpan(got), start + got);
-                    if (was == 0) throw new IOException($"{rel} ended while it was read");
-                    got += was;
+                    int read = RandomAccess.Read(handle, raw.AsSpan(got), start + got);
+                    if (read == 0) throw new IOException($"{rel} ended while it was read");
+                    got += read;
                 }
                 var hash = Manifests.Hex(System.Security.Cryptography.SHA256.HashData(raw));
                 var at = Path.Combine(host, Manifests.ChunkPath(hash));
@@ -138,8 +138,8 @@ public static class PatchBuilder
         // hashes.
         using (var all = new FileStream(full, FileMode.Open, FileAccess.Read, FileShare.Read, 1 << 20))
         {
-            var file = Manifests.Hex((System.Security.Cryptography.SHA256.HashData(all)));
-            return (new FileEntry(rel, new FileInfo(full).Length, file, executable, chunks), fresh);
+            var fileHash = Manifests.Hex(System.Security.Cryptography.SHA256.HashData(all));
+            return (new FileEntry(rel, new FileInfo(full).Length, fileHash, executable, chunks), fresh);
         }
     }
 
